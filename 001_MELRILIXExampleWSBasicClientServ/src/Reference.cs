@@ -207,4 +207,168 @@ namespace MELRILIX.Example.WS.Basic.Client.ServiceReference1
             return retVal.GetGreenSubjektyCompressedResult;
         }
     }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://creditcheck.cz/")]
+    public partial class CreditCheckHeader
+    {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditChecks", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditChecksRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://creditcheck.cz/")]
+        public CreditCheckHeader CreditCheckHeader;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditChecksResponse", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditChecksResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public string GetCreditChecksResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditChecksCompressed", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditChecksCompressedRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://creditcheck.cz/")]
+        public CreditCheckHeader CreditCheckHeader;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditChecksCompressedResponse", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditChecksCompressedResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public string GetCreditChecksCompressedResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditCheckBatch", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditCheckBatchRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://creditcheck.cz/")]
+        public CreditCheckHeader CreditCheckHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public int lastBatchIndex;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditCheckBatchResponse", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditCheckBatchResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public string GetCreditCheckBatchResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditCheckBatchCompressed", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditCheckBatchCompressedRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://creditcheck.cz/")]
+        public CreditCheckHeader CreditCheckHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public int lastBatchIndex;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditCheckBatchCompressedResponse", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditCheckBatchCompressedResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public string GetCreditCheckBatchCompressedResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditCheckIc", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditCheckIcRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://creditcheck.cz/")]
+        public CreditCheckHeader CreditCheckHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public string ic;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditCheckIcResponse", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditCheckIcResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public string GetCreditCheckIcResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditCheckBatchIc", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditCheckBatchIcRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://creditcheck.cz/")]
+        public CreditCheckHeader CreditCheckHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public int lastBatchIndex;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=1)]
+        public string ic;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCreditCheckBatchIcResponse", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetCreditCheckBatchIcResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public string GetCreditCheckBatchIcResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetZanikleSubjektyCompressed", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetZanikleSubjektyCompressedRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://creditcheck.cz/")]
+        public CreditCheckHeader CreditCheckHeader;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetZanikleSubjektyCompressedResponse", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetZanikleSubjektyCompressedResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public string GetZanikleSubjektyCompressedResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGreenSubjekty", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetGreenSubjektyRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://creditcheck.cz/")]
+        public CreditCheckHeader CreditCheckHeader;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGreenSubjektyResponse", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetGreenSubjektyResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public string GetGreenSubjektyResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGreenSubjektyCompressed", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetGreenSubjektyCompressedRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://creditcheck.cz/")]
+        public CreditCheckHeader CreditCheckHeader;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGreenSubjektyCompressedResponse", WrapperNamespace="http://creditcheck.cz/", IsWrapped=true)]
+    public partial class GetGreenSubjektyCompressedResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://creditcheck.cz/", Order=0)]
+        public string GetGreenSubjektyCompressedResult;
+    }
 }
