@@ -64,7 +64,7 @@ public class SignXMLTests
     }
 
     [Fact]
-    public void ReportsAMissingOrUnknownSerial()
+    public void ReportsUsageAndSigningErrors()
     {
         string name = NewName();
 
@@ -73,5 +73,11 @@ public class SignXMLTests
 
         SignXML.Main(new[] { name, "00" });
         Assert.Equal("Certifikát nenalezen : 00", Report(name));
+
+        // A document that can't be read is reported too; SignXML then waits for a line on the console.
+        File.WriteAllText(name + ".isdoc", "not xml");
+        Console.SetIn(TextReader.Null);
+        SignXML.Main(new[] { name, Serial });
+        Assert.Equal(Assert.Throws<XmlException>(() => new XmlDocument().Load(name + ".isdoc")).Message, Report(name));
     }
 }

@@ -13,6 +13,7 @@ public class SignXML
 {
     public static void Main(string[] args)
     {
+        StreamWriter sr = null;
         try
         {
             string logfilename;
@@ -29,7 +30,7 @@ public class SignXML
                 filename = args.GetValue(0).ToString() + ".isdoc";
             }
             FileStream fs = new FileStream(logfilename, FileMode.Create);
-            StreamWriter sr = new StreamWriter(fs);
+            sr = new StreamWriter(fs);
             switch (args.Length)
             {
                 case 0:
@@ -113,6 +114,11 @@ public class SignXML
         catch (Exception e)
         {
             Console.WriteLine(e.Message);
+            if (sr != null)
+            {
+                sr.WriteLine(e.Message);
+                sr.Close();
+            }
             Console.ReadLine();
         }
     }
