@@ -26,9 +26,11 @@ public class SignXML
             {
                 // The first argument is a base name without an extension, used for both the result
                 // file and the document.
-                logfilename = args.GetValue(0).ToString() + ".red";
-                filename = args.GetValue(0).ToString() + ".isdoc";
+                logfilename = args[0] + ".red";
+                filename = args[0] + ".isdoc";
             }
+            // The ".red" result file is created before the arguments are validated.
+            // This way even a usage error leaves a report next to the document.
             FileStream fs = new FileStream(logfilename, FileMode.Create);
             sr = new StreamWriter(fs);
             switch (args.Length)
@@ -40,7 +42,6 @@ public class SignXML
                     sr.WriteLine("Nesprávný počet parametrů, chybí sériové číslo");
                     break;
                 default:
-                    string directory = Directory.GetCurrentDirectory();
                     X509Store store = new X509Store(StoreLocation.CurrentUser);
                     store.Open(OpenFlags.ReadOnly);
 		            X509Certificate2Collection certificates = store.Certificates;
@@ -50,7 +51,7 @@ public class SignXML
                         // The comparison is exact and ordinal. The serial number must be given as
                         // the same uppercase hex string that SerialNumber returns, or no
                         // certificate matches.
-                        if(c.SerialNumber.Equals(args.GetValue(1).ToString()))
+                        if(c.SerialNumber.Equals(args[1]))
                         {
                             cert = c;
                             break;
@@ -73,14 +74,8 @@ public class SignXML
                         // covers the entire invoice.
                         reference.Uri ="";
                        
-                        KeyInfoX509Data keyInfodata = new KeyInfoX509Data();
-                        // The ".red" result file is created before the arguments are validated.
-                        // This way even a usage error leaves a report next to the document.
-                        keyInfodata.AddIssuerSerial(cert.Issuer, cert.GetSerialNumberString());
                         KeyInfo keyinfo = new KeyInfo();
                         keyinfo.AddClause(new KeyInfoX509Data(cert));
-                        signedXml.KeyInfo = keyinfo;                           
-                        signedXml.SigningKey = cert.PrivateKey;                         
                         signedXml.KeyInfo = keyinfo;
                         XmlDsigEnvelopedSignatureTransform env =
                             new XmlDsigEnvelopedSignatureTransform();
@@ -102,7 +97,7 @@ public class SignXML
                     }
                     else
                     {
-                        sr.WriteLine("Certifikát nenalezen : "+args.GetValue(1).ToString()) ; 
+                        sr.WriteLine("Certifikát nenalezen : "+args[1]) ; 
                     }
                     break;
 
